@@ -10,7 +10,7 @@ namespace iCard.Tests
     public class ComboBoxClassTests
     {
         private const string TwoSettings = @"{""Settings"": {
-            ""School"": {""SettingName"": ""School"", ""ReportPath"": ""C:\\Reports\\card.rdlc"", ""APILink"": ""http://localhost:5000/api"", ""APIUserName"": ""admin"", ""APIPassword"": ""secret""},
+            ""School"": {""SettingName"": ""School""},
             ""Library"": {""SettingName"": ""Library"", ""ReportPath"": ""spine.rdlc"", ""APILink"": ""http://localhost:5001/api"", ""APIUserName"": ""librarian"", ""APIPassword"": ""books""}}}";
 
         private static void UseConfigFolder(string settingsJson)
