@@ -16,15 +16,15 @@ namespace iCard.Models
         public static void LoadSettingsName(ComboBox comboBox)
         {
             var appDataFolderPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            var dematAppFolderPath = Path.Combine(appDataFolderPath, "Pririlin-iCard");
-            var settingsFilePath = Path.Combine(dematAppFolderPath, "settings.json");
+            var iCardFolderPath = Path.Combine(appDataFolderPath, "Pririlin-iCard");
+            var settingsFilePath = Path.Combine(iCardFolderPath, "settings.json");
             if (File.Exists(settingsFilePath))
             {
                 var jsonData = File.ReadAllText(settingsFilePath);
                 var settingsData = JsonConvert.DeserializeObject<AllSettingsClass>(jsonData);
-                foreach (var keyValuePair in settingsData.Settings.Keys)
+                foreach (var settingName in settingsData.Settings.Keys)
                 {
-                    comboBox.Items.Add(keyValuePair);
+                    comboBox.Items.Add(settingName);
                 }
             }
         }
@@ -33,8 +33,8 @@ namespace iCard.Models
         {
             var selected = new string[5];
             var appDataFolderPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            var dematAppFolderPath = Path.Combine(appDataFolderPath, "Pririlin-iCard");
-            var settingsFilePath = Path.Combine(dematAppFolderPath, "settings.json");
+            var iCardFolderPath = Path.Combine(appDataFolderPath, "Pririlin-iCard");
+            var settingsFilePath = Path.Combine(iCardFolderPath, "settings.json");
             if (File.Exists(settingsFilePath))
             {
                 var jsonData = File.ReadAllText(settingsFilePath);
